@@ -25,9 +25,7 @@ namespace TeldaNia
 
         public int addtest(int a, int b)
         {
-            int s = 0;
-
-            s = a + b;
+            int s = a + b;
 
             return s;
 
