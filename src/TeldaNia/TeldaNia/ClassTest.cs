@@ -54,16 +54,16 @@ namespace TeldaNia
         //PLC暫存器
         public int write(int RegNo,int val)
         {
-            int val2 = 0; 
+            int result = 0; 
             try
             {
                 Cnc.PLC.RRegister[RegNo] = val;
             }
             catch
             {
-                val2 = -999999999;
+                result = -999999999;
             }
-            return val2;
+            return result;
         }  
 
       
